@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class piller_destro : MonoBehaviour {
+	// Use this for initialization
+	void Start () {
+		Destroy(this,5.0f);
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+	}
+}
