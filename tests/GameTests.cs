@@ -45,6 +45,8 @@ public class GameTests
 		Equal("1", score.text);
 		Play(100);
 		Equal("2", score.text);
+		Play(90);
+		DoesNotContain(piller, scene);
 	}
 
 	[Fact]

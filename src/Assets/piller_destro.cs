@@ -3,7 +3,7 @@ using UnityEngine;
 public class piller_destro : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
-		Destroy(this,5.0f);
+		Destroy(this.gameObject,5.0f);
 	}
 	
 	// Update is called once per frame
