@@ -20,8 +20,7 @@ public class point : MonoBehaviour {
 		if(timeSpan > checkTime)
 		{
 			pointnum++;
-			string Text = pointnum.ToString();
-			CountText.text = Text;
+			CountText.text = pointnum.ToString();
 			timeSpan = 0.8f;
 		}
 	}
