@@ -18,7 +18,7 @@ public class tile_move : MonoBehaviour {
 			GameObject temp = array[0];
 			array[0] = array[1];
 			array[1] = array[2];
-			temp.transform.position = new Vector3(array[1].transform.position.x + 6f, (temp.transform.position.y), (temp.transform.position.z));
+			temp.transform.position = new Vector3(array[1].transform.position.x + 6f, temp.transform.position.y, temp.transform.position.z);
 			array[2] = temp;
 		}
 	}
